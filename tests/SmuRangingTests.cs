@@ -46,7 +46,7 @@ namespace Agilent.B1500.Instrumentation.Tests
         [Fact]
         public void CurrentRatingIsFoundByItsTextAndConfinesLeaveOutNone()
         {
-            Assert.Same(SmuRanging.IRating.Ceiling, SmuRanging.IRating.FindInSet("GO UP AHEAD"));
+            Assert.Same(SmuRanging.IRating.GoUpAhead, SmuRanging.IRating.FindInSet("GO UP AHEAD"));
             Assert.Null(SmuRanging.IRating.FindInSet("AUTO"));
             Assert.Equal(new[] { "BY FULL RANGE", "GO UP AHEAD", "UP AND DOWN AHEAD" }, Texts(SmuRanging.IRating.Confines));
         }

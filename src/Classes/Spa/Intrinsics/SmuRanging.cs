@@ -138,9 +138,9 @@ namespace Agilent.B1500.Instrumentation.Models.Spa.Intrinsics
         public class IRating
         {
             public static readonly IDescriptor None = new Descriptor(string.Empty);
-            public static readonly IDescriptor Net = new Descriptor("BY FULL RANGE");
-            public static readonly IDescriptor Ceiling = new Descriptor("GO UP AHEAD");
-            public static readonly IDescriptor Clipping = new Descriptor("UP AND DOWN AHEAD");
+            public static readonly IDescriptor ByFullRange = new Descriptor("BY FULL RANGE");
+            public static readonly IDescriptor GoUpAhead = new Descriptor("GO UP AHEAD");
+            public static readonly IDescriptor UpAndDownAhead = new Descriptor("UP AND DOWN AHEAD");
 
             public static readonly IDescriptorSet Set;
 
@@ -150,15 +150,15 @@ namespace Agilent.B1500.Instrumentation.Models.Spa.Intrinsics
             {
                 DescriptorSet set = new DescriptorSet();
                 set.Add(None);
-                set.Add(Net);
-                set.Add(Ceiling);
-                set.Add(Clipping);
+                set.Add(ByFullRange);
+                set.Add(GoUpAhead);
+                set.Add(UpAndDownAhead);
                 Set = set;
 
                 DescriptorSet confines = new DescriptorSet();
-                confines.Add(Net);
-                confines.Add(Ceiling);
-                confines.Add(Clipping);
+                confines.Add(ByFullRange);
+                confines.Add(GoUpAhead);
+                confines.Add(UpAndDownAhead);
                 Confines = confines;
             }
 
